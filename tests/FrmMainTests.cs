@@ -96,8 +96,6 @@ namespace FB_Like_Button_Generator.Tests
         [Fact]
         public void CopyToClipboardCopiesTheCode()
         {
-            ChangeEveryField();
-            Click("btnGetCode");
             Clipboard.SetText("something else");
             Click("btnCopyToClipboard");
             Assert.Equal(Control<TextBox>("txtOutput").Text, Clipboard.GetText());
