@@ -115,7 +115,10 @@ namespace FB_Like_Button_Generator
 
         private void btnCopyToClipboard_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText(txtOutput.Text);
+            if (txtOutput.Text != "")
+            {
+                Clipboard.SetText(txtOutput.Text);
+            }
         }
     }
 }

@@ -99,6 +99,10 @@ namespace FB_Like_Button_Generator.Tests
             Clipboard.SetText("something else");
             Click("btnCopyToClipboard");
             Assert.Equal(Control<TextBox>("txtOutput").Text, Clipboard.GetText());
+
+            Control<TextBox>("txtOutput").Text = "";
+            Click("btnCopyToClipboard");
+            Assert.Equal(DefaultCode, Clipboard.GetText());
         }
 
         [Fact]
