@@ -48,7 +48,7 @@ namespace FB_Like_Button_Generator
             nudWidth.Value = 450;
             nudHeight.Value = 70;
 
-            txtOutput.Text = "<iframe src=\"http://www.facebook.com/plugins/like.php?href=http%3a%2f%2fsamplesite.example%2fdefault.aspx&amp;layout=" + cboStyle.Text + "&amp;show_faces=" + Convert.ToString(chkFaces.Checked).ToLower() + "&amp;width=" + Convert.ToString(nudWidth.Value).ToString() + "&amp;action=" + cboVerb.Text + "&amp;colorscheme=" + cboColorScheme.Text + "&amp;height=" + Convert.ToString(nudHeight.Value).ToString() + "\"scrolling=\"no\" frameborder=\"0\" style=\"border:none; overflow:hidden; width:" + Convert.ToString(nudWidth.Value).ToString() + "px; height:" + Convert.ToString(nudHeight.Value).ToString() + "px;\" allowTransparency=\"true\"></iframe>";
+            txtOutput.Text = "<iframe src=\"http://www.facebook.com/plugins/like.php?href=http%3a%2f%2fsamplesite.example%2fdefault.aspx&amp;layout=" + cboStyle.Text + "&amp;show_faces=" + Convert.ToString(chkFaces.Checked).ToLower() + "&amp;width=" + Convert.ToString(nudWidth.Value) + "&amp;action=" + cboVerb.Text + "&amp;colorscheme=" + cboColorScheme.Text + "&amp;height=" + Convert.ToString(nudHeight.Value) + "\"scrolling=\"no\" frameborder=\"0\" style=\"border:none; overflow:hidden; width:" + Convert.ToString(nudWidth.Value) + "px; height:" + Convert.ToString(nudHeight.Value) + "px;\" allowTransparency=\"true\"></iframe>";
 
             myOutput = txtOutput.Text;
 
@@ -105,7 +105,7 @@ namespace FB_Like_Button_Generator
             nudWidth.Value = 450;
             nudHeight.Value = 70;
 
-            txtOutput.Text = "<iframe src=\"http://www.facebook.com/plugins/like.php?href=http%3a%2f%2fsamplesite.example%2fdefault.aspx&amp;layout=" + cboStyle.Text + "&amp;show_faces=" + Convert.ToString(chkFaces.Checked).ToLower() + "&amp;width=" + Convert.ToString(nudWidth.Value).ToString() + "&amp;action=" + cboVerb.Text + "&amp;colorscheme=" + cboColorScheme.Text + "&amp;height=" + Convert.ToString(nudHeight.Value).ToString() + "\"scrolling=\"no\" frameborder=\"0\" style=\"border:none; overflow:hidden; width:" + Convert.ToString(nudWidth.Value).ToString() + "px; height:" + Convert.ToString(nudHeight.Value).ToString() + "px;\" allowTransparency=\"true\"></iframe>";
+            txtOutput.Text = "<iframe src=\"http://www.facebook.com/plugins/like.php?href=http%3a%2f%2fsamplesite.example%2fdefault.aspx&amp;layout=" + cboStyle.Text + "&amp;show_faces=" + Convert.ToString(chkFaces.Checked).ToLower() + "&amp;width=" + Convert.ToString(nudWidth.Value) + "&amp;action=" + cboVerb.Text + "&amp;colorscheme=" + cboColorScheme.Text + "&amp;height=" + Convert.ToString(nudHeight.Value) + "\"scrolling=\"no\" frameborder=\"0\" style=\"border:none; overflow:hidden; width:" + Convert.ToString(nudWidth.Value) + "px; height:" + Convert.ToString(nudHeight.Value) + "px;\" allowTransparency=\"true\"></iframe>";
 
             myOutput = txtOutput.Text;
 
