@@ -65,16 +65,16 @@ namespace FB_Like_Button_Generator
         private void btnGetCode_Click(object sender, EventArgs e)
         {
             string urlEncodedSite;
-            string myString;
-            string myString2;
-            string myString3;
+            string iframeStart;
+            string iframeEnd;
+            string iframeCode;
 
             urlEncodedSite = HttpUtility.UrlEncode(txtSite.Text);
-            myString = "<iframe src=\"http://www.facebook.com/plugins/like.php?href=" + urlEncodedSite + "&amp;layout=" + cboStyle.Text + "&amp;show_faces=" + Convert.ToString(chkFaces.Checked).ToLower() + "&amp;width=" + Convert.ToString(nudWidth.Value) + "&amp;action=" + cboVerb.Text + "&amp;colorscheme=" + cboColorScheme.Text + "&amp;height=" + Convert.ToString(nudHeight.Value);
-            myString2 = "\"scrolling=\"no\" frameborder=\"0\" style=\"border:none; overflow:hidden; width:" + Convert.ToString(nudWidth.Value) + "px; height:" + Convert.ToString(nudHeight.Value) + "px;\" allowTransparency=\"true\"></iframe>";
-            myString3 = myString + myString2;
-            myOutput = myString3;
-            txtOutput.Text = myString3;
+            iframeStart = "<iframe src=\"http://www.facebook.com/plugins/like.php?href=" + urlEncodedSite + "&amp;layout=" + cboStyle.Text + "&amp;show_faces=" + Convert.ToString(chkFaces.Checked).ToLower() + "&amp;width=" + Convert.ToString(nudWidth.Value) + "&amp;action=" + cboVerb.Text + "&amp;colorscheme=" + cboColorScheme.Text + "&amp;height=" + Convert.ToString(nudHeight.Value);
+            iframeEnd = "\"scrolling=\"no\" frameborder=\"0\" style=\"border:none; overflow:hidden; width:" + Convert.ToString(nudWidth.Value) + "px; height:" + Convert.ToString(nudHeight.Value) + "px;\" allowTransparency=\"true\"></iframe>";
+            iframeCode = iframeStart + iframeEnd;
+            myOutput = iframeCode;
+            txtOutput.Text = iframeCode;
 
             wbSample.DocumentText = "<html><head></head><body>This preview requires that you be connected to the internet!!<br />It will update when you click the Get Code button<br /><br />" + myOutput + "<br /><br /><center>If you find this software useful, please donate by clicking the Donate button below <br /><br />" + donateForm + "</center></body></html>";
         }
