@@ -67,14 +67,12 @@ namespace FB_Like_Button_Generator
             string urlEncodedSite;
             string iframeStart;
             string iframeEnd;
-            string iframeCode;
 
             urlEncodedSite = HttpUtility.UrlEncode(txtSite.Text);
             iframeStart = "<iframe src=\"http://www.facebook.com/plugins/like.php?href=" + urlEncodedSite + "&amp;layout=" + cboStyle.Text + "&amp;show_faces=" + Convert.ToString(chkFaces.Checked).ToLower() + "&amp;width=" + Convert.ToString(nudWidth.Value) + "&amp;action=" + cboVerb.Text + "&amp;colorscheme=" + cboColorScheme.Text + "&amp;height=" + Convert.ToString(nudHeight.Value);
             iframeEnd = "\"scrolling=\"no\" frameborder=\"0\" style=\"border:none; overflow:hidden; width:" + Convert.ToString(nudWidth.Value) + "px; height:" + Convert.ToString(nudHeight.Value) + "px;\" allowTransparency=\"true\"></iframe>";
-            iframeCode = iframeStart + iframeEnd;
-            myOutput = iframeCode;
-            txtOutput.Text = iframeCode;
+            myOutput = iframeStart + iframeEnd;
+            txtOutput.Text = myOutput;
 
             wbSample.DocumentText = "<html><head></head><body>This preview requires that you be connected to the internet!!<br />It will update when you click the Get Code button<br /><br />" + myOutput + "<br /><br /><center>If you find this software useful, please donate by clicking the Donate button below <br /><br />" + donateForm + "</center></body></html>";
         }
